@@ -1,4 +1,4 @@
-#:project src/21_SkyScrapper
+#:project src/SkyScrapper
 using brirelio.Net.Html;
 
 foreach (var text in Console.In.ReadToEnd().SelectTextsByXPath(args[0]) ?? [])
